@@ -8,6 +8,60 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
     
     public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private forwardRequestCompletedEventHandler u;
+
+        private getAccountListRequestCompletedEventHandler v;
+
+        private getAddressBookListRequestCompletedEventHandler w;
+
+        private getAttachmentRequestMessageCompletedEventHandler x;
+
+        private getCategoryListRequestCompletedEventHandler y;
+
+        private getCustomListRequestCompletedEventHandler z;
+
+        private getDeltasRequestCompletedEventHandler aa;
+
+        private getDeltaInfoRequestCompletedEventHandler ab;
+
+        private getDiskSpaceUsageRequestCompletedEventHandler ac;
+
+        private getDocumentTypeListRequestCompletedEventHandler ad;
+
+        private getFolderRequestCompletedEventHandler ae;
+
+        private getFolderListRequestCompletedEventHandler af;
+
+        private getFreeBusyRequestCompletedEventHandler ag;
+
+        private getItemRequestCompletedEventHandler ah;
+
+        private getItemsRequestCompletedEventHandler ai;
+
+        private getJunkEntriesRequestCompletedEventHandler aj;
+
+        private getJunkMailSettingsRequestCompletedEventHandler ak;
+
+        private getLibraryItemRequestCompletedEventHandler al;
+
+        private getLibraryListRequestCompletedEventHandler am;
+
+        private getQuickMessagesRequestCompletedEventHandler an;
+
+        private getProxyAccessListRequestCompletedEventHandler ao;
+
+        private getProxyListRequestCompletedEventHandler ap;
+
+        private getRuleListRequestCompletedEventHandler aq;
+
+        private getSettingsRequestCompletedEventHandler at;
+
+        private getSignaturesRequestCompletedEventHandler au;
+
+        private getStringRequestCompletedEventHandler av;
+
+        private getTimestampRequestCompletedEventHandler aw;
+
         /// <summary>
         /// Each event adds and removes its handlers through one member of its own, and add and
         /// remove must name the same one. If they differed, -= would not undo +=, and the handler

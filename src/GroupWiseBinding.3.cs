@@ -6,6 +6,60 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
     using System;
     using System.Xml.Serialization;
     public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        private getTimezoneListRequestCompletedEventHandler ax;
+
+        private getUserListRequestCompletedEventHandler ay;
+
+        private loginRequestCompletedEventHandler az;
+
+        private logoutRequestCompletedEventHandler ba;
+
+        private markPrivateRequestCompletedEventHandler bb;
+
+        private markUnPrivateRequestCompletedEventHandler bd;
+
+        private markReadRequestCompletedEventHandler be;
+
+        private markUnReadRequestCompletedEventHandler bf;
+
+        private modifyItemRequestCompletedEventHandler bg;
+
+        private modifyItemsRequestCompletedEventHandler bh;
+
+        private modifyJunkEntryRequestCompletedEventHandler bi;
+
+        private modifyJunkMailSettingsRequestCompletedEventHandler bj;
+
+        private modifyPasswordRequestCompletedEventHandler bk;
+
+        private modifyProxyAccessRequestCompletedEventHandler bl;
+
+        private modifySettingsRequestCompletedEventHandler bm;
+
+        private modifySignaturesRequestCompletedEventHandler bn;
+
+        private moveItemRequestCompletedEventHandler bo;
+
+        private positionCursorRequestCompletedEventHandler bp;
+
+        private purgeDeletedItemsRequestCompletedEventHandler bq;
+
+        private purgeRequestCompletedEventHandler br;
+
+        private readCursorRequestCompletedEventHandler bs;
+
+        private removeCustomDefinitionRequestCompletedEventHandler bt;
+
+        private removeItemRequestCompletedEventHandler bu;
+
+        private removeItemsRequestCompletedEventHandler bv;
+
+        private removeJunkEntryRequestCompletedEventHandler bw;
+
+        private removeMembersRequestCompletedEventHandler bx;
+
+        private removeProxyAccessRequestCompletedEventHandler bz;
         
         /// <summary>
         /// Each event in this class keeps its handlers with the same lock-free accessor pattern. No

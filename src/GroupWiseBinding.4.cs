@@ -7,10 +7,6 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GroupWiseBinding", Namespace="http://schemas.novell.com/2005/01/GroupWise/groupwise.wsdl")]
     public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>

@@ -58,7 +58,7 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
             // If no handler is subscribed, the results, any error and the cancelled flag are
             // dropped without a trace. Callers that need to see failures must subscribe before
             // calling the Async method.
-            if ((this.getDeltaInfoRequestCompleted != null)) {
+            if ((this.ab != null)) {
                 // The base class always passes an InvokeCompletedEventArgs here. Results holds the
                 // deserialized response, and Error holds any SOAP fault or transport exception
                 // that was caught instead of thrown.
@@ -66,7 +66,7 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
                 // The raw result array is wrapped in the operation's own event-args type, so
                 // handlers get a typed response. Reading that result when Error is set, or when
                 // Cancelled is true, is expected to throw rather than return a value.
-                this.getDeltaInfoRequestCompleted(this, new getDeltaInfoRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ab(this, new getDeltaInfoRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetDiskSpaceUsageRequestOperationCompleted(object arg) {
             // With no subscriber, the outcome of the call is discarded.
-            if ((this.getDiskSpaceUsageRequestCompleted != null)) {
+            if ((this.ac != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDiskSpaceUsageRequestCompleted(this, new getDiskSpaceUsageRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new getDiskSpaceUsageRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetDocumentTypeListRequestOperationCompleted(object arg) {
             // Nothing is reported when no handler is attached.
-            if ((this.getDocumentTypeListRequestCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocumentTypeListRequestCompleted(this, new getDocumentTypeListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new getDocumentTypeListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetFolderRequestOperationCompleted(object arg) {
             // Without a subscriber, a failed folder call goes unnoticed.
-            if ((this.getFolderRequestCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFolderRequestCompleted(this, new getFolderRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ae(this, new getFolderRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetFolderListRequestOperationCompleted(object arg) {
             // The outcome is dropped if nobody has subscribed.
-            if ((this.getFolderListRequestCompleted != null)) {
+            if ((this.af != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFolderListRequestCompleted(this, new getFolderListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.af(this, new getFolderListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetFreeBusyRequestOperationCompleted(object arg) {
             // Results are discarded with no subscriber.
-            if ((this.getFreeBusyRequestCompleted != null)) {
+            if ((this.ag != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFreeBusyRequestCompleted(this, new getFreeBusyRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new getFreeBusyRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetItemRequestOperationCompleted(object arg) {
             // Nothing happens without a handler.
-            if ((this.getItemRequestCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getItemRequestCompleted(this, new getItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new getItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +360,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetItemsRequestOperationCompleted(object arg) {
             // Outcomes are lost without a subscriber.
-            if ((this.getItemsRequestCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getItemsRequestCompleted(this, new getItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new getItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,9 +401,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetJunkEntriesRequestOperationCompleted(object arg) {
             // The result is dropped when no handler is attached.
-            if ((this.getJunkEntriesRequestCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getJunkEntriesRequestCompleted(this, new getJunkEntriesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new getJunkEntriesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetJunkMailSettingsRequestOperationCompleted(object arg) {
             // Silently ignored with no handler.
-            if ((this.getJunkMailSettingsRequestCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getJunkMailSettingsRequestCompleted(this, new getJunkMailSettingsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new getJunkMailSettingsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetLibraryItemRequestOperationCompleted(object arg) {
             // The outcome is dropped without a subscriber.
-            if ((this.getLibraryItemRequestCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLibraryItemRequestCompleted(this, new getLibraryItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new getLibraryItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +524,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetLibraryListRequestOperationCompleted(object arg) {
             // Discarded when nobody listens.
-            if ((this.getLibraryListRequestCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLibraryListRequestCompleted(this, new getLibraryListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new getLibraryListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetQuickMessagesRequestOperationCompleted(object arg) {
             // Ignored without a handler.
-            if ((this.getQuickMessagesRequestCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getQuickMessagesRequestCompleted(this, new getQuickMessagesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new getQuickMessagesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -606,9 +606,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// </summary>
         private void OngetProxyAccessListRequestOperationCompleted(object arg) {
             // Dropped with no subscriber.
-            if ((this.getProxyAccessListRequestCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProxyAccessListRequestCompleted(this, new getProxyAccessListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new getProxyAccessListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,7 +34,7 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
             // With no handler attached, the result is dropped here. That includes any Error, so a
             // failed call with no subscriber passes unnoticed. Subscribe before calling the Async
             // method.
-            if ((this.getProxyListRequestCompleted != null))
+            if ((this.ap != null))
             {
                 // The framework always passes InvokeCompletedEventArgs to this callback, so the
                 // cast holds.
@@ -42,7 +42,7 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
                 // Results, Error, Cancelled and UserState are passed through unchanged. When Error
                 // is set or Cancelled is true, reading the typed result from the event args
                 // throws, so handlers must check those first.
-                this.getProxyListRequestCompleted(this, new getProxyListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new getProxyListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -93,10 +93,10 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         
         private void OngetRuleListRequestOperationCompleted(object arg)
         {
-            if ((this.getRuleListRequestCompleted != null))
+            if ((this.aq != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getRuleListRequestCompleted(this, new getRuleListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new getRuleListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         /// No handler means any error from the call is discarded.
         /// </summary>
         private void OngetSettingsRequestOperationCompleted(object arg) {
-            if ((this.getSettingsRequestCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSettingsRequestCompleted(this, new getSettingsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new getSettingsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OngetSignaturesRequestOperationCompleted(object arg) {
-            if ((this.getSignaturesRequestCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSignaturesRequestCompleted(this, new getSignaturesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new getSignaturesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OngetStringRequestOperationCompleted(object arg) {
-            if ((this.getStringRequestCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getStringRequestCompleted(this, new getStringRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new getStringRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OngetTimestampRequestOperationCompleted(object arg) {
-            if ((this.getTimestampRequestCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTimestampRequestCompleted(this, new getTimestampRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new getTimestampRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +264,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OngetTimezoneListRequestOperationCompleted(object arg) {
-            if ((this.getTimezoneListRequestCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTimezoneListRequestCompleted(this, new getTimezoneListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new getTimezoneListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OngetUserListRequestOperationCompleted(object arg) {
-            if ((this.getUserListRequestCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserListRequestCompleted(this, new getUserListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new getUserListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OnloginRequestOperationCompleted(object arg) {
-            if ((this.loginRequestCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loginRequestCompleted(this, new loginRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new loginRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OnlogoutRequestOperationCompleted(object arg) {
-            if ((this.logoutRequestCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.logoutRequestCompleted(this, new logoutRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new logoutRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OnmarkPrivateRequestOperationCompleted(object arg) {
-            if ((this.markPrivateRequestCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.markPrivateRequestCompleted(this, new markPrivateRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new markPrivateRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +437,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OnmarkUnPrivateRequestOperationCompleted(object arg) {
-            if ((this.markUnPrivateRequestCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.markUnPrivateRequestCompleted(this, new markUnPrivateRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new markUnPrivateRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OnmarkReadRequestOperationCompleted(object arg) {
-            if ((this.markReadRequestCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.markReadRequestCompleted(this, new markReadRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new markReadRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OnmarkUnReadRequestOperationCompleted(object arg) {
-            if ((this.markUnReadRequestCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.markUnReadRequestCompleted(this, new markUnReadRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new markUnReadRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         }
         
         private void OnmodifyItemRequestOperationCompleted(object arg) {
-            if ((this.modifyItemRequestCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.modifyItemRequestCompleted(this, new modifyItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new modifyItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -584,10 +584,10 @@ namespace Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Vers
         private void OnmodifyItemsRequestOperationCompleted(object arg)
         {
             // No handler means the outcome of the batch is discarded, including any error.
-            if ((this.modifyItemsRequestCompleted != null))
+            if ((this.bh != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.modifyItemsRequestCompleted(this, new modifyItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new modifyItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Quest.Apollo.MigrationProvider.GroupWise.API;
+using GroupWiseWebServices = Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices;
 
 namespace TrustedApplicationKey
 {
