@@ -194,10 +194,9 @@ namespace TrustedApplicationKey
 						var host = response.redirectToHost[0];
 						if (host != null && host.ipAddress != null)
 						{
-							// Redirects always come back as "ip:port" with no scheme, so the next
-							// pass sets soap.Url to a string that never went through the
-							// absolute-URI check above.
-							var newServer = string.Format("{0}:{1}", host.ipAddress, host.port);
+							// The redirect names only a host and port, so the next pass asks that
+							// host and port with the current server's scheme and path.
+							var newServer = new UriBuilder(server) { Host = host.ipAddress, Port = host.port }.Uri.AbsoluteUri;
 							server = newServer;
 
 							//Check for loops

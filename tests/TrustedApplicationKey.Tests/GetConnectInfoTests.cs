@@ -28,3 +28,92 @@ namespace TrustedApplicationKey.Tests
 		}
 	}
 }
+
+namespace TrustedApplicationKey.Tests
+{
+	public class GetConnectInfoLoginTests
+	{
+		[Fact]
+		public void LoginReturnsTheServiceResults()
+		{
+			var port = StandIn.FreePort();
+			using (StandIn.Start(port, StandIn.Mailbox("jdoe", "secret", "Jane Doe")))
+			{
+				var results = GroupWiseConnect.GetConnectInfo(StandIn.Url(port), "jdoe", "secret");
+
+				Assert.Equal("8.0.3", results.ServerType);
+				Assert.Equal(" 8.0.3 ", results.Version);
+				Assert.Equal("Jane Doe", results.Name);
+				Assert.Equal(0, results.Code);
+			}
+		}
+
+		[Fact]
+		public void UnknownMailboxIsRefusedWithItsCode()
+		{
+			var port = StandIn.FreePort();
+			using (StandIn.Start(port, StandIn.Mailbox("jdoe", "secret", "Jane Doe")))
+			{
+				var e = Assert.Throws<InvalidServerCredentialsException>(() => GroupWiseConnect.GetConnectInfo(StandIn.Url(port), "nobody", "secret"));
+
+				var prefix = StandIn.Resources.GetString("InvalidMailboxName") + " : "
+					+ string.Format(StandIn.Resources.GetString("Code_1"), 53505);
+				Assert.StartsWith(prefix, e.Message);
+				Assert.EndsWith(string.Format(StandIn.Resources.GetString("CommaDescription_1"), "No mailbox of that name is known here"), e.Message);
+				Assert.Equal(53505, e.Code);
+			}
+		}
+
+		[Fact]
+		public void WrongPasswordIsRefusedWithoutAPrefix()
+		{
+			var port = StandIn.FreePort();
+			using (StandIn.Start(port, StandIn.Mailbox("jdoe", "secret", "Jane Doe")))
+			{
+				var e = Assert.Throws<InvalidServerCredentialsException>(() => GroupWiseConnect.GetConnectInfo(StandIn.Url(port), "jdoe", "wrong"));
+
+				Assert.StartsWith(string.Format(StandIn.Resources.GetString("Code_1"), e.Code), e.Message);
+				Assert.NotEqual(0, e.Code);
+			}
+		}
+
+		[Fact]
+		public void RedirectLogsInAtTheNamedHost()
+		{
+			int first = StandIn.FreePort(), second = StandIn.FreePort();
+			using (StandIn.Start(first, StandIn.Mailbox("jdoe", "", "", "127.0.0.1", second)))
+			using (StandIn.Start(second, StandIn.Mailbox("jdoe", "secret", "Jane Doe")))
+			{
+				var results = GroupWiseConnect.GetConnectInfo(StandIn.Url(first), "jdoe", "secret");
+
+				Assert.Equal("Jane Doe", results.Name);
+				Assert.Equal(0, results.Code);
+			}
+		}
+
+		[Fact]
+		public void RedirectBackToATriedServerIsCircular()
+		{
+			int first = StandIn.FreePort(), second = StandIn.FreePort();
+			using (StandIn.Start(first, StandIn.Mailbox("jdoe", "", "", "127.0.0.1", second)))
+			using (StandIn.Start(second, StandIn.Mailbox("jdoe", "", "", "127.0.0.1", first)))
+			{
+				var e = Assert.Throws<InvalidServerCredentialsException>(() => GroupWiseConnect.GetConnectInfo(StandIn.Url(first), "jdoe", "secret"));
+
+				Assert.Equal(StandIn.Resources.GetString("CircularSOAPReference"), e.Message);
+			}
+		}
+
+		[Fact]
+		public void RedirectWithoutAnAddressCannotBeFollowed()
+		{
+			var port = StandIn.FreePort();
+			using (StandIn.Start(port, StandIn.Mailbox("jdoe", "", "", "", StandIn.FreePort())))
+			{
+				var e = Assert.Throws<InvalidServerCredentialsException>(() => GroupWiseConnect.GetConnectInfo(StandIn.Url(port), "jdoe", "secret"));
+
+				Assert.Equal(StandIn.Resources.GetString("NoSOAPRedirect"), e.Message);
+			}
+		}
+	}
+}
