@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Threading;
+using System.Web.Services.Protocols;
+using Quest.Apollo.MigrationProvider.GroupWise.API.GroupWiseWebServices.Version8;
+using Xunit;
+
+namespace TrustedApplicationKey.Tests
+{
+	public class GroupWiseBindingTests : IDisposable
+	{
+		private readonly int port = StandIn.FreePort();
+		private readonly IDisposable standIn;
+
+		public GroupWiseBindingTests()
+		{
+			standIn = StandIn.Start(port, StandIn.Mailbox("jdoe", "secret", "Jane Doe"));
+		}
+
+		public void Dispose()
+		{
+			standIn.Dispose();
+		}
+
+		private GroupWiseBinding Binding(bool loggedIn)
+		{
+			var binding = new GroupWiseBinding { Url = StandIn.Url(port) };
+			if (loggedIn)
+			{
+				var login = binding.loginRequest(new loginRequest { auth = new PlainText { username = "jdoe", password = "secret" }, version = 1.01m });
+				Assert.Equal(0, login.status.code);
+				binding.session = new @string { Text = new[] { login.session } };
+			}
+			return binding;
+		}
+
+		[Fact]
+		public void CallWithTheLoginSessionReturnsTheResponse()
+		{
+			using (var binding = Binding(true))
+			{
+				Assert.NotNull(binding.getFolderListRequest(new getFolderListRequest()));
+			}
+		}
+
+		[Fact]
+		public void CallWithoutASessionRaisesTheFault()
+		{
+			using (var binding = Binding(false))
+			{
+				var e = Assert.ThrowsAny<SoapException>(() => binding.getFolderListRequest(new getFolderListRequest()));
+				Assert.Contains("Session is not valid", e.Message);
+			}
+		}
+
+		[Fact]
+		public void FieldLikeEventIsRaisedOnceAndNotForARemovedHandler()
+		{
+			using (var binding = Binding(true))
+			{
+				var kept = new Recorder<acceptRequestCompletedEventArgs>();
+				var removed = new Recorder<acceptRequestCompletedEventArgs>();
+				binding.acceptRequestCompleted += removed.Handler;
+				binding.acceptRequestCompleted += kept.Handler;
+				binding.acceptRequestCompleted -= removed.Handler;
+				var state = new object();
+
+				binding.acceptRequestAsync(new acceptRequest(), state);
+
+				var e = kept.Single();
+				Assert.Same(state, e.UserState);
+				Assert.NotNull(e.Result);
+				Assert.Empty(removed.Calls);
+			}
+		}
+
+		[Fact]
+		public void AccessorEventIsRaisedOnceAndNotForARemovedHandler()
+		{
+			using (var binding = Binding(true))
+			{
+				var kept = new Recorder<getFolderListRequestCompletedEventArgs>();
+				var removed = new Recorder<getFolderListRequestCompletedEventArgs>();
+				binding.getFolderListRequestCompleted += removed.Handler;
+				binding.getFolderListRequestCompleted += kept.Handler;
+				binding.getFolderListRequestCompleted -= removed.Handler;
+				var state = new object();
+
+				binding.getFolderListRequestAsync(new getFolderListRequest(), state);
+
+				var e = kept.Single();
+				Assert.Same(state, e.UserState);
+				Assert.NotNull(e.Result);
+				Assert.Empty(removed.Calls);
+			}
+		}
+
+		[Fact]
+		public void LockFreeEventIsRaisedOnceAndNotForARemovedHandler()
+		{
+			using (var binding = Binding(true))
+			{
+				var kept = new Recorder<markReadRequestCompletedEventArgs>();
+				var removed = new Recorder<markReadRequestCompletedEventArgs>();
+				binding.markReadRequestCompleted += removed.Handler;
+				binding.markReadRequestCompleted += kept.Handler;
+				binding.markReadRequestCompleted -= removed.Handler;
+				var state = new object();
+
+				binding.markReadRequestAsync(new markReadRequest(), state);
+
+				var e = kept.Single();
+				Assert.Same(state, e.UserState);
+				Assert.NotNull(e.Result);
+				Assert.Empty(removed.Calls);
+			}
+		}
+
+		[Fact]
+		public void FailedAsynchronousCallHandsOverItsError()
+		{
+			using (var binding = Binding(false))
+			{
+				var recorder = new Recorder<getFolderListRequestCompletedEventArgs>();
+				binding.getFolderListRequestCompleted += recorder.Handler;
+
+				binding.getFolderListRequestAsync(new getFolderListRequest());
+
+				var e = recorder.Single();
+				Assert.IsAssignableFrom<SoapException>(e.Error);
+				Assert.Contains("Session is not valid", e.Error.Message);
+				Assert.ThrowsAny<Exception>(() => e.Result);
+			}
+		}
+
+		private sealed class Recorder<T> where T : AsyncCompletedEventArgs
+		{
+			public readonly List<T> Calls = new List<T>();
+			private readonly ManualResetEventSlim called = new ManualResetEventSlim();
+
+			public void Handler(object sender, T e)
+			{
+				lock (Calls)
+				{
+					Calls.Add(e);
+				}
+				called.Set();
+			}
+
+			/// <summary>
+			/// Waits for the first call, then a little longer so that a second one would be seen.
+			/// </summary>
+			public T Single()
+			{
+				Assert.True(called.Wait(TimeSpan.FromSeconds(20)), "the Completed event was not raised");
+				Thread.Sleep(200);
+				lock (Calls)
+				{
+					return Assert.Single(Calls);
+				}
+			}
+		}
+	}
+}
