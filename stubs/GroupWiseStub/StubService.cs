@@ -63,7 +63,6 @@ namespace GroupWiseStub
 		private readonly Dictionary<string, Mailbox> mailboxes;
 		private readonly ConcurrentDictionary<string, string> sessions = new ConcurrentDictionary<string, string>();
 		private readonly HttpListener listener = new HttpListener();
-		private Thread thread;
 
 		public StubService(string version, IEnumerable<Mailbox> mailboxes)
 		{
@@ -79,8 +78,7 @@ namespace GroupWiseStub
 			listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
 			listener.Prefixes.Add(string.Format("http://localhost:{0}/", port));
 			listener.Start();
-			thread = new Thread(Serve) { IsBackground = true };
-			thread.Start();
+			new Thread(Serve) { IsBackground = true }.Start();
 		}
 
 		public void Dispose()

@@ -57,62 +57,55 @@ namespace TrustedApplicationKey.Tests
 		[Fact]
 		public void FieldLikeEventIsRaisedOnceAndNotForARemovedHandler()
 		{
-			using (var binding = Binding(true))
-			{
-				var kept = new Recorder<acceptRequestCompletedEventArgs>();
-				var removed = new Recorder<acceptRequestCompletedEventArgs>();
-				binding.acceptRequestCompleted += removed.Handler;
-				binding.acceptRequestCompleted += kept.Handler;
-				binding.acceptRequestCompleted -= removed.Handler;
-				var state = new object();
-
-				binding.acceptRequestAsync(new acceptRequest(), state);
-
-				var e = kept.Single();
-				Assert.Same(state, e.UserState);
-				Assert.NotNull(e.Result);
-				Assert.Empty(removed.Calls);
-			}
+			AssertRaisedOnceAndNotForARemovedHandler<acceptRequestCompletedEventArgs>(
+				(binding, r) => binding.acceptRequestCompleted += r.Handler,
+				(binding, r) => binding.acceptRequestCompleted -= r.Handler,
+				(binding, state) => binding.acceptRequestAsync(new acceptRequest(), state),
+				e => e.Result);
 		}
 
 		[Fact]
 		public void AccessorEventIsRaisedOnceAndNotForARemovedHandler()
 		{
-			using (var binding = Binding(true))
-			{
-				var kept = new Recorder<getFolderListRequestCompletedEventArgs>();
-				var removed = new Recorder<getFolderListRequestCompletedEventArgs>();
-				binding.getFolderListRequestCompleted += removed.Handler;
-				binding.getFolderListRequestCompleted += kept.Handler;
-				binding.getFolderListRequestCompleted -= removed.Handler;
-				var state = new object();
-
-				binding.getFolderListRequestAsync(new getFolderListRequest(), state);
-
-				var e = kept.Single();
-				Assert.Same(state, e.UserState);
-				Assert.NotNull(e.Result);
-				Assert.Empty(removed.Calls);
-			}
+			AssertRaisedOnceAndNotForARemovedHandler<getFolderListRequestCompletedEventArgs>(
+				(binding, r) => binding.getFolderListRequestCompleted += r.Handler,
+				(binding, r) => binding.getFolderListRequestCompleted -= r.Handler,
+				(binding, state) => binding.getFolderListRequestAsync(new getFolderListRequest(), state),
+				e => e.Result);
 		}
 
 		[Fact]
 		public void LockFreeEventIsRaisedOnceAndNotForARemovedHandler()
 		{
+			AssertRaisedOnceAndNotForARemovedHandler<markReadRequestCompletedEventArgs>(
+				(binding, r) => binding.markReadRequestCompleted += r.Handler,
+				(binding, r) => binding.markReadRequestCompleted -= r.Handler,
+				(binding, state) => binding.markReadRequestAsync(new markReadRequest(), state),
+				e => e.Result);
+		}
+
+		/// <summary>
+		/// Adds two handlers, removes the first, starts the call: the second sees one completion
+		/// with the call's Result and userState, the removed one none.
+		/// </summary>
+		private void AssertRaisedOnceAndNotForARemovedHandler<T>(Action<GroupWiseBinding, Recorder<T>> add,
+			Action<GroupWiseBinding, Recorder<T>> remove, Action<GroupWiseBinding, object> start, Func<T, object> result)
+			where T : AsyncCompletedEventArgs
+		{
 			using (var binding = Binding(true))
 			{
-				var kept = new Recorder<markReadRequestCompletedEventArgs>();
-				var removed = new Recorder<markReadRequestCompletedEventArgs>();
-				binding.markReadRequestCompleted += removed.Handler;
-				binding.markReadRequestCompleted += kept.Handler;
-				binding.markReadRequestCompleted -= removed.Handler;
+				var kept = new Recorder<T>();
+				var removed = new Recorder<T>();
+				add(binding, removed);
+				add(binding, kept);
+				remove(binding, removed);
 				var state = new object();
 
-				binding.markReadRequestAsync(new markReadRequest(), state);
+				start(binding, state);
 
 				var e = kept.Single();
 				Assert.Same(state, e.UserState);
-				Assert.NotNull(e.Result);
+				Assert.NotNull(result(e));
 				Assert.Empty(removed.Calls);
 			}
 		}
